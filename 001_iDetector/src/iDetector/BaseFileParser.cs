@@ -1,7 +1,5 @@
 using System;
 using System.Windows;
-using System.Windows.Media.Animation;
-using System.Windows.Controls;
 using System.IO;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
