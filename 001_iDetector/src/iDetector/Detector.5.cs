@@ -1,7 +1,6 @@
 namespace iDetector {
     using System.ComponentModel;
     using System.Windows;
-    using System.Windows.Threading;
 
     /// <summary>
     /// Panel 控制相关

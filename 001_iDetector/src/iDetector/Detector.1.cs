@@ -1,0 +1,23 @@
+using System.ComponentModel;
+
+namespace iDetector
+{
+    /// <summary>
+    /// The calls every Prop_* accessor goes through: each hands the variant on to the detector's
+    /// SDK and returns the SDK's result, 0 on success.
+    /// </summary>
+    public partial class Detector : INotifyPropertyChanged
+    {
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public int GetAttr(int nAttrID, ref TelmeNiaVariant var)
+        {
+            return DetectorSdk.GetAttr(nAttrID, ref var);
+        }
+
+        public int SetAttr(int nAttrID, ref TelmeNiaVariant var)
+        {
+            return DetectorSdk.SetAttr(nAttrID, ref var);
+        }
+    }
+}
