@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Numerics;
 
 namespace iDetector
 {
@@ -18,6 +19,15 @@ namespace iDetector
         public int SetAttr(int nAttrID, ref TelmeNiaVariant var)
         {
             return DetectorSdk.SetAttr(nAttrID, ref var);
+        }
+
+        /// <summary>
+        /// How many energy images one exposure of the energy type gives: the type is a bit mask
+        /// of energies, so a single-energy type gives 1 and a dual-energy type 2.
+        /// </summary>
+        public static int GetEnergyNumber(int energyType)
+        {
+            return BitOperations.PopCount((uint)energyType);
         }
     }
 }
