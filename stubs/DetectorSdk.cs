@@ -1,5 +1,5 @@
 // Stand-in for the detector's SDK, which talks to the device; neither is on this machine.
-// It holds one device's attributes in memory.
+// It holds one device's attributes in memory, each as the member of the value that its type tag names.
 using System.Collections.Generic;
 
 namespace iDetector
@@ -31,7 +31,21 @@ namespace iDetector
         {
             lock (Attributes)
             {
-                Attributes[nAttrID] = var;
+                TelmeNiaVariant kept = new TelmeNiaVariant();
+                kept.vt = var.vt;
+                switch (var.vt)
+                {
+                    case TELMENIA_VAR_TYPE.IVT_FLT:
+                        kept.val.fVal = var.val.fVal;
+                        break;
+                    case TELMENIA_VAR_TYPE.IVT_STR:
+                        kept.val.strVal = var.val.strVal;
+                        break;
+                    default:
+                        kept.val.nVal = var.val.nVal;
+                        break;
+                }
+                Attributes[nAttrID] = kept;
                 return 0;
             }
         }

@@ -331,7 +331,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                some.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 some.val.strVal = value;
                 SetAttr((int)TelmeNiaPropId.IPI_Attr_CurrentSubset, ref some);
             }
@@ -762,7 +762,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                some.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 some.val.strVal = value;
                 SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiStatu_LinkedAP, ref some);
             }
@@ -1498,7 +1498,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                some.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 some.val.strVal = value;
                 SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_SN, ref some);
             }
@@ -1520,7 +1520,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                some.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 some.val.strVal = value;
                 SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_DeviceName, ref some);
             }
@@ -1628,7 +1628,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                some.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 some.val.strVal = value;
                 SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiInfo_WirelessAPMAC, ref some);
             }
@@ -1650,7 +1650,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                some.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 some.val.strVal = value;
                 SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiInfo_WirelessClientMAC, ref some);
             }

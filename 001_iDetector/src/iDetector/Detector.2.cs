@@ -187,7 +187,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 // The string goes into strVal unchanged. No format check is made here on version,
                 // build-time, IP or MAC text.
                 val.val.strVal = value;
@@ -211,7 +211,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ReadVersion, ref val);
             }
@@ -233,7 +233,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_McuVersion, ref val);
             }
@@ -255,7 +255,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ArmVersion, ref val);
             }
@@ -277,7 +277,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_KernelVersion, ref val);
             }
@@ -298,7 +298,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ProtocolVersion, ref val);
             }
@@ -320,7 +320,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_MasterBuildTime, ref val);
             }
@@ -342,7 +342,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SlaveBuildTime, ref val);
             }
@@ -364,7 +364,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_McuBuildTime, ref val);
             }
@@ -918,7 +918,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SrcIP, ref val);
             }
@@ -943,7 +943,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SrcMAC, ref val);
             }
@@ -993,7 +993,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_DestIP, ref val);
             }
@@ -1015,7 +1015,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_DestMAC, ref val);
             }
@@ -1041,7 +1041,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SyncboxIP, ref val);
             }
@@ -1430,7 +1430,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_CbxBuildTime, ref val);
             }
@@ -1483,7 +1483,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SerialNo, ref val);
             }
@@ -1910,7 +1910,7 @@ namespace iDetector
             {
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_MainMBCpuVersion, ref val);
             }

@@ -25,7 +25,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant v = new TelmeNiaVariant();
-                v.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                v.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 // The string is passed through unchecked; the permitted characters (letters,
                 // digits, underscore and hyphen) are not enforced on this side.
                 v.val.strVal = value;
@@ -227,7 +227,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant v = new TelmeNiaVariant();
-                v.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                v.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 v.val.strVal = value;
                 SetAttr(2089, ref v);
             }
@@ -275,7 +275,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant v = new TelmeNiaVariant();
-                v.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                v.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 v.val.strVal = value;
                 SetAttr(2091, ref v);
             }
@@ -299,7 +299,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant v = new TelmeNiaVariant();
-                v.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                v.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 v.val.strVal = value;
                 SetAttr(2092, ref v);
             }
@@ -322,7 +322,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant v = new TelmeNiaVariant();
-                v.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                v.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 v.val.strVal = value;
                 SetAttr(2093, ref v);
             }
@@ -862,7 +862,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant v = new TelmeNiaVariant();
-                v.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                v.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 v.val.strVal = value;
                 SetAttr(2116, ref v);
             }
@@ -1074,7 +1074,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant v = new TelmeNiaVariant();
-                v.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                v.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 v.val.strVal = value;
                 SetAttr(2125, ref v);
             }
@@ -1466,7 +1466,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant v = new TelmeNiaVariant();
-                v.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                v.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 v.val.strVal = value;
                 SetAttr(2518, ref v);
             }
@@ -1488,7 +1488,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant v = new TelmeNiaVariant();
-                v.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                v.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 v.val.strVal = value;
                 SetAttr(2519, ref v);
             }
@@ -1532,7 +1532,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant v = new TelmeNiaVariant();
-                v.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                v.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 v.val.strVal = value;
                 SetAttr(2521, ref v);
             }
@@ -1554,7 +1554,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant v = new TelmeNiaVariant();
-                v.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                v.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 v.val.strVal = value;
                 SetAttr(2522, ref v);
             }
@@ -1623,7 +1623,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant v = new TelmeNiaVariant();
-                v.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                v.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 v.val.strVal = value;
                 SetAttr(2543, ref v);
             }

@@ -424,7 +424,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                var.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 var.val.strVal = value;
                 this.SetAttr(2559, ref var);
             }
@@ -824,7 +824,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                var.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 var.val.strVal = value;
                 this.SetAttr(2582, ref var);
             }
@@ -968,7 +968,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                var.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 var.val.strVal = value;
                 this.SetAttr(3002, ref var);
             }
@@ -984,7 +984,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                var.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 var.val.strVal = value;
                 this.SetAttr(3003, ref var);
             }
@@ -1000,7 +1000,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                var.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 var.val.strVal = value;
                 this.SetAttr(3004, ref var);
             }
@@ -1016,7 +1016,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                var.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 var.val.strVal = value;
                 this.SetAttr(3005, ref var);
             }
@@ -1033,7 +1033,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                var.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 var.val.strVal = value;
                 this.SetAttr(3006, ref var);
             }
@@ -1049,7 +1049,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                var.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 var.val.strVal = value;
                 this.SetAttr(3007, ref var);
             }
@@ -1069,7 +1069,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                var.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 var.val.strVal = value;
                 this.SetAttr(3008, ref var);
             }
@@ -1085,7 +1085,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                var.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 var.val.strVal = value;
                 this.SetAttr(3009, ref var);
             }
@@ -1101,7 +1101,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                var.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 var.val.strVal = value;
                 this.SetAttr(3010, ref var);
             }

@@ -170,7 +170,7 @@ namespace iDetector {
             set
             {
                 TelmeNiaVariant val = new TelmeNiaVariant();
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 // The payload goes in strVal, the same member the getter reads back.
                 val.val.strVal = value;
                 SetAttr((int)eFROM_Enum.eFROM_SrcIP, ref val);
@@ -189,7 +189,7 @@ namespace iDetector {
             set
             {
                 TelmeNiaVariant val = new TelmeNiaVariant();
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)eFROM_Enum.eFROM_SrcMAC, ref val);
             }
@@ -227,7 +227,7 @@ namespace iDetector {
             set
             {
                 TelmeNiaVariant val = new TelmeNiaVariant();
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)eFROM_Enum.eFROM_DestIP, ref val);
             }
@@ -245,7 +245,7 @@ namespace iDetector {
             set
             {
                 TelmeNiaVariant val = new TelmeNiaVariant();
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)eFROM_Enum.eFROM_DestMAC, ref val);
             }
@@ -265,7 +265,7 @@ namespace iDetector {
             set
             {
                 TelmeNiaVariant val = new TelmeNiaVariant();
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)eFROM_Enum.eFROM_SyncboxIP, ref val);
             }
@@ -565,7 +565,7 @@ namespace iDetector {
             set
             {
                 TelmeNiaVariant val = new TelmeNiaVariant();
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)eFROM_Enum.eFROM_CbxBuildTime, ref val);
             }
@@ -601,7 +601,7 @@ namespace iDetector {
             set
             {
                 TelmeNiaVariant val = new TelmeNiaVariant();
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)eFROM_Enum.eFROM_SerialNo, ref val);
             }
@@ -1106,7 +1106,7 @@ namespace iDetector {
             set
             {
                 TelmeNiaVariant val = new TelmeNiaVariant();
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)eFROM_Enum.eFROM_MainMBCpuVersion, ref val);
             }
@@ -1124,7 +1124,7 @@ namespace iDetector {
             set
             {
                 TelmeNiaVariant val = new TelmeNiaVariant();
-                val.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                val.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 val.val.strVal = value;
                 SetAttr((int)eFROM_Enum.eFROM_MainMBCpuBuildTime, ref val);
             }

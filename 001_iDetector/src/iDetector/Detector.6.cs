@@ -343,7 +343,7 @@ namespace iDetector
         {   
             TelmeNiaVariant ivValue;
             ivValue = new TelmeNiaVariant();
-            ivValue.vt = TELMENIA_VAR_TYPE.IVT_INT;
+            ivValue.vt = TELMENIA_VAR_TYPE.IVT_STR;
             ivValue.val.strVal = value;
             this.SetAttr((int)TelmeNiaProperty.FROM_IDCCbxIP, ref ivValue);
         }
@@ -1339,7 +1339,7 @@ namespace iDetector
         {   
             TelmeNiaVariant ivValue;
             ivValue = new TelmeNiaVariant();
-            ivValue.vt = TELMENIA_VAR_TYPE.IVT_INT;
+            ivValue.vt = TELMENIA_VAR_TYPE.IVT_STR;
             ivValue.val.strVal = value;
             this.SetAttr((int)TelmeNiaProperty.FROM_ShockMcuVersion, ref ivValue);
         }
@@ -1358,7 +1358,7 @@ namespace iDetector
         {   
             TelmeNiaVariant ivValue;
             ivValue = new TelmeNiaVariant();
-            ivValue.vt = TELMENIA_VAR_TYPE.IVT_INT;
+            ivValue.vt = TELMENIA_VAR_TYPE.IVT_STR;
             ivValue.val.strVal = value;
             this.SetAttr((int)TelmeNiaProperty.FROM_ShockMcuBuildTime, ref ivValue);
         }
@@ -1377,7 +1377,7 @@ namespace iDetector
         {   
             TelmeNiaVariant ivValue;
             ivValue = new TelmeNiaVariant();
-            ivValue.vt = TELMENIA_VAR_TYPE.IVT_INT;
+            ivValue.vt = TELMENIA_VAR_TYPE.IVT_STR;
             ivValue.val.strVal = value;
             this.SetAttr((int)TelmeNiaProperty.FROM_ProductConfigCode, ref ivValue);
         }
@@ -1455,7 +1455,7 @@ namespace iDetector
         {   
             TelmeNiaVariant ivValue;
             ivValue = new TelmeNiaVariant();
-            ivValue.vt = TELMENIA_VAR_TYPE.IVT_INT;
+            ivValue.vt = TELMENIA_VAR_TYPE.IVT_STR;
             ivValue.val.strVal = value;
             this.SetAttr((int)TelmeNiaProperty.FROM_DongleVersion, ref ivValue);
         }

@@ -591,7 +591,7 @@ namespace iDetector
                // The imaging module's stop action clears this value, so a caller that still needs
                // it must write it again after every stop.
                TelmeNiaVariant attrVar = new TelmeNiaVariant();
-               attrVar.vt = TELMENIA_VAR_TYPE.IVT_INT;
+               attrVar.vt = TELMENIA_VAR_TYPE.IVT_STR;
                attrVar.val.strVal = value;
                SetAttr(3536, ref attrVar);
             }
@@ -633,7 +633,7 @@ namespace iDetector
             set
             {
                TelmeNiaVariant attrVar = new TelmeNiaVariant();
-               attrVar.vt = TELMENIA_VAR_TYPE.IVT_INT;
+               attrVar.vt = TELMENIA_VAR_TYPE.IVT_STR;
                attrVar.val.strVal = value;
                SetAttr(3537, ref attrVar);
             }
@@ -706,7 +706,7 @@ namespace iDetector
                // above, a re-set drops the current connection, so a two-way binding that writes
                // back the value it just read can cause a reconnect.
                TelmeNiaVariant attrVar = new TelmeNiaVariant();
-               attrVar.vt = TELMENIA_VAR_TYPE.IVT_INT;
+               attrVar.vt = TELMENIA_VAR_TYPE.IVT_STR;
                attrVar.val.strVal = value;
                SetAttr(3539, ref attrVar);
             }
@@ -746,7 +746,7 @@ namespace iDetector
                // The same reconnect rule applies as for 3539. Assigning the MAC again, even to the
                // same text, goes to SetAttr and can drop the active link.
                TelmeNiaVariant attrVar = new TelmeNiaVariant();
-               attrVar.vt = TELMENIA_VAR_TYPE.IVT_INT;
+               attrVar.vt = TELMENIA_VAR_TYPE.IVT_STR;
                attrVar.val.strVal = value;
                SetAttr(3540, ref attrVar);
             }
@@ -779,7 +779,7 @@ namespace iDetector
                // Any non-empty string counts as set and starts the sync request, including text
                // that is not a valid address. Only an empty string keeps the request off.
                TelmeNiaVariant attrVar = new TelmeNiaVariant();
-               attrVar.vt = TELMENIA_VAR_TYPE.IVT_INT;
+               attrVar.vt = TELMENIA_VAR_TYPE.IVT_STR;
                attrVar.val.strVal = value;
                SetAttr(3541, ref attrVar);
             }
@@ -1263,7 +1263,7 @@ namespace iDetector
             set
             {
                TelmeNiaVariant attrVar = new TelmeNiaVariant();
-               attrVar.vt = TELMENIA_VAR_TYPE.IVT_INT;
+               attrVar.vt = TELMENIA_VAR_TYPE.IVT_STR;
                attrVar.val.strVal = value;
                SetAttr(3560, ref attrVar);
             }
@@ -1325,7 +1325,7 @@ namespace iDetector
             set
             {
                TelmeNiaVariant attrVar = new TelmeNiaVariant();
-               attrVar.vt = TELMENIA_VAR_TYPE.IVT_INT;
+               attrVar.vt = TELMENIA_VAR_TYPE.IVT_STR;
                attrVar.val.strVal = value;
                SetAttr(3562, ref attrVar);
             }

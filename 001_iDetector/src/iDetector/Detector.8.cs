@@ -436,7 +436,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                var.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 // Only strVal is filled here. nVal keeps the value the new variant was constructed
                 // with.
                 var.val.strVal = value;
@@ -1303,7 +1303,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                var.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 // Only strVal is filled here. nVal keeps the value the new variant was constructed
                 // with.
                 var.val.strVal = value;

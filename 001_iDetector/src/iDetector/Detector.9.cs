@@ -80,7 +80,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4001, ref param);
             }
@@ -99,7 +99,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4002, ref param);
             }
@@ -303,7 +303,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4012, ref param);
             }
@@ -323,7 +323,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4013, ref param);
             }
@@ -342,7 +342,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4014, ref param);
             }
@@ -360,7 +360,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4015, ref param);
             }
@@ -378,7 +378,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4016, ref param);
             }
@@ -396,7 +396,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4017, ref param);
             }
@@ -415,7 +415,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4018, ref param);
             }
@@ -434,7 +434,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4019, ref param);
             }
@@ -452,7 +452,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4020, ref param);
             }
@@ -470,7 +470,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4021, ref param);
             }
@@ -489,7 +489,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4022, ref param);
             }
@@ -507,7 +507,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4023, ref param);
             }
@@ -525,7 +525,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4024, ref param);
             }
@@ -543,7 +543,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4025, ref param);
             }
@@ -561,7 +561,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4026, ref param);
             }
@@ -579,7 +579,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4027, ref param);
             }
@@ -597,7 +597,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4028, ref param);
             }
@@ -615,7 +615,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4029, ref param);
             }
@@ -635,7 +635,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4030, ref param);
             }
@@ -653,7 +653,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4031, ref param);
             }
@@ -673,7 +673,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4032, ref param);
             }
@@ -755,7 +755,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4501, ref param);
             }
@@ -773,7 +773,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4502, ref param);
             }
@@ -964,7 +964,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4512, ref param);
             }
@@ -983,7 +983,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4513, ref param);
             }
@@ -1001,7 +1001,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4514, ref param);
             }
@@ -1019,7 +1019,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4515, ref param);
             }
@@ -1037,7 +1037,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4516, ref param);
             }
@@ -1055,7 +1055,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4517, ref param);
             }
@@ -1073,7 +1073,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4518, ref param);
             }
@@ -1091,7 +1091,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4519, ref param);
             }
@@ -1109,7 +1109,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4520, ref param);
             }
@@ -1127,7 +1127,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4521, ref param);
             }
@@ -1146,7 +1146,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4522, ref param);
             }
@@ -1164,7 +1164,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4523, ref param);
             }
@@ -1182,7 +1182,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4524, ref param);
             }
@@ -1200,7 +1200,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4525, ref param);
             }
@@ -1218,7 +1218,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4526, ref param);
             }
@@ -1236,7 +1236,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4527, ref param);
             }
@@ -1254,7 +1254,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4528, ref param);
             }
@@ -1272,7 +1272,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4529, ref param);
             }
@@ -1291,7 +1291,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4530, ref param);
             }
@@ -1309,7 +1309,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4531, ref param);
             }
@@ -1328,7 +1328,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(4532, ref param);
             }
@@ -1387,7 +1387,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant param = new TelmeNiaVariant();
-                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_INT;
+                param.vt = iDetector.TELMENIA_VAR_TYPE.IVT_STR;
                 param.val.strVal = value;
                 SetAttr(5001, ref param);
             }

@@ -1005,7 +1005,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var_set = new TelmeNiaVariant();
-                var_set.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var_set.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 // The string is placed in strVal, and SetAttr receives it under the
                 // TemperatureRange id.
                 var_set.val.strVal = value;
@@ -1031,7 +1031,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var_set = new TelmeNiaVariant();
-                var_set.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var_set.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 var_set.val.strVal = value;
                 SetAttr((int)ProdAttrID.Prod_Name, ref var_set);
             }
@@ -1051,7 +1051,7 @@ namespace iDetector
             set
             {
                 TelmeNiaVariant var_set = new TelmeNiaVariant();
-                var_set.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                var_set.vt = TELMENIA_VAR_TYPE.IVT_STR;
                 var_set.val.strVal = value;
                 SetAttr((int)ProdAttrID.Prod_Description, ref var_set);
             }

@@ -7,6 +7,7 @@ namespace iDetector
     {
         IVT_INT,
         IVT_FLT,
+        IVT_STR,
     };
 
     /// <summary>
