@@ -75,6 +75,34 @@ namespace iDetector.Tests
         }
 
         [Fact]
+        public void ANullFrameInAFullRingKeepsFramesAndParamsInStep()
+        {
+            StoreStrategy.MemoryMapFlag = true;
+            string path = TempPath(".cin");
+            CineBuffer buffer = new CineBuffer(139, 3, Width, Height);
+            buffer.StartWrite(path);
+            for (int frameNo = 1; frameNo <= 3; frameNo++)
+            {
+                TelmeNiaImageData frame = Frame(frameNo);
+                buffer.WriteData(ref frame);
+            }
+            TelmeNiaImageData none = null;
+            buffer.WriteData(ref none);
+            buffer.StopWrite();
+            StoreStrategy.MemoryMapFlag = false;
+
+            buffer.StartRead(path);
+            TelmeNiaImageData image = new TelmeNiaImageData { ImgData = new byte[FrameSize] };
+            for (int index = 0; index < 3; index++)
+            {
+                buffer.ReadData(ref image, index);
+                Assert.Equal(Frame(index + 1).ImgData, image.ImgData);
+                Assert.Equal(index + 1, image.GetFrameNo());
+            }
+            buffer.StopRead();
+        }
+
+        [Fact]
         public void CinPlayerPlaysTheRingFromItsOldestFrame()
         {
             string path = TempPath(".cin");

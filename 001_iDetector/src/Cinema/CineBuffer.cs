@@ -115,9 +115,9 @@ namespace Cinema
                 mIndex = 0;
             }
 
-            // The parameter list is kept to MaxFrameCount entries by dropping the oldest, matching
-            // the ring of frame slots.
-            if (mImgParaQueue.Count == MaxFrameCount)
+            // The parameter list is kept to MaxFrameCount entries by dropping the oldest when a
+            // frame is about to take the oldest slot, matching the ring of frame slots.
+            if (mImgParaQueue.Count == MaxFrameCount && image != null && image.ImgData != null)
             {
                 mImgParaQueue.RemoveAt(0);
             }
@@ -223,7 +223,7 @@ namespace Cinema
         {
             // StartRead needs a cine file from an earlier successful StartWrite; otherwise it
             // returns without opening.
-            if (!mCineFile.Result)
+            if (mCineFile == null || !mCineFile.Result)
             {
                 return;
             }
@@ -253,8 +253,8 @@ namespace Cinema
             {
                 mCineFile.ReadData(image.ImgData, index);
 
-                // An empty parameter list leaves image.Params as it was.
-                if (ImgParas.Count != 0)                                                   // Quanta write does not support image parameter
+                // A frame without a parameter entry leaves image.Params as it was.
+                if (index < ImgParas.Count)                                                 // Quanta write does not support image parameter
                 {
                     image.Params = new TelmeNiaVariantMapItem[ImgParas[index].Length];
                     Array.Copy(ImgParas[index], image.Params, ImgParas[index].Length);

@@ -41,6 +41,8 @@ namespace Cinema
 			}
 			catch (Exception e)
 			{
+				if (mFile != null)
+					mFile.Close();
 				mFile = null;
 				Result = false;
 				throw e;

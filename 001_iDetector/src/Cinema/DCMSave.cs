@@ -28,7 +28,7 @@ namespace Cinema
 				DataBufferOffset        = 0;
 				// The whole sequence is held in memory at two bytes per pixel, so 1000 frames of
 				// 1024 by 1024 need about 2 GB.
-				AllDataBuffer           = new byte[width * height * 2 * totalframes];
+				AllDataBuffer           = new byte[(long)width * height * 2 * totalframes];
 			}
 			catch
 			{
@@ -73,9 +73,8 @@ namespace Cinema
 		}
 		public static ulong GetAvailableMaxFileSize()
 		{
-			// Half the free physical memory less 100 MB; this is unsigned, so under about 200 MB
-			// free the subtraction wraps to a huge value.
-			return iDetector.Utility.GetAvailPhysMemory() / 2 - 100*1024*1024;
+			// Half the free physical memory less 100 MB, or 0 when less than about 200 MB is free.
+			return Math.Max(iDetector.Utility.GetAvailPhysMemory() / 2, 100*1024*1024) - 100*1024*1024;
 		}
 
 		public uint ImageHeaderSize()
