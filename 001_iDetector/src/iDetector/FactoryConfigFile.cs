@@ -267,6 +267,7 @@ namespace iDetector
                 IntPtr ptrhead = Marshal.AllocHGlobal(FILE_SECTION_HEADER_LENGTH);
                 Marshal.Copy(byhead, 0, ptrhead, FILE_SECTION_HEADER_LENGTH);
                 SectionHeader secHeader = (SectionHeader)Marshal.PtrToStructure(ptrhead, typeof(SectionHeader));
+                Marshal.FreeHGlobal(ptrhead);
 
                 // uDataLen is checked against the bytes still left in the stream before it is used
                 // to size the buffer.
