@@ -64,6 +64,11 @@ namespace ThumbnailSelector
         /// W.
         /// </summary>
         private const int _thumbnailHeight = 272;
+
+        /// <summary>
+        /// How long, in milliseconds, a click waits for the host to take the pipe connection.
+        /// </summary>
+        private const int _connectTimeout = 3000;
         #endregion
         #region Field
 
@@ -145,7 +150,8 @@ namespace ThumbnailSelector
                         string[] list = filename.Split('&');
 
                         // ` s?T Ds 
-                        if (list.Count() == 3)
+                        // A file too short to hold one thumbnail's pixels is skipped.
+                        if (list.Count() == 3 && new FileInfo(file).Length >= _thumbnailWidth * _thumbnailHeight)
                         {
                             //  _sp
                             byte[] data = File.ReadAllBytes(file);
@@ -273,41 +279,48 @@ namespace ThumbnailSelector
         private void GetButtonClicked(object sender, RoutedEventArgs e)
         {
 
-            // Connect has no timeout and blocks until the host is listening on the pipe. Failures
-            // in this handler are not caught here.
-            using (var pipeClient = new NamedPipeClientStream(".", _namedPipe, PipeDirection.InOut))
+            // Connect waits at most _connectTimeout for the host. A pipe failure is swallowed, as
+            // in Close.
+            try
             {
-                pipeClient.Connect();
-                using (StreamWriter sw = new StreamWriter(pipeClient))
+                using (var pipeClient = new NamedPipeClientStream(".", _namedPipe, PipeDirection.InOut))
                 {
-                    foreach (BrowsingImage item in this.TempthumbnailListview.SelectedItems)
+                    pipeClient.Connect(_connectTimeout);
+                    using (StreamWriter sw = new StreamWriter(pipeClient))
                     {
-                        //  DT . DOn X`)
-                        sw.Write("GET");
-                        // The StreamWriter buffers, so it must be flushed before WriteByte.
-                        // Otherwise the length byte would reach the pipe ahead of "GET".
-                        sw.Flush();
-                        // The length prefix is one raw byte written straight to the pipe, between
-                        // the writer's text. The cast keeps only the low 8 bits of the UID's
-                        // character count, so a 300-character UID is sent as 44.
-                        pipeClient.WriteByte((byte)item.UID.Length);
-                        pipeClient.Flush();
-                        // The UID text follows its length byte, and each piece is flushed so the
-                        // host receives command, length and UID in that order.
-                        sw.Write(item.UID);
-                        sw.Flush();
+                        foreach (BrowsingImage item in this.TempthumbnailListview.SelectedItems)
+                        {
+                            //  DT . DOn X`)
+                            sw.Write("GET");
+                            // The StreamWriter buffers, so it must be flushed before WriteByte.
+                            // Otherwise the length byte would reach the pipe ahead of "GET".
+                            sw.Flush();
+                            // The length prefix is one raw byte written straight to the pipe, between
+                            // the writer's text. The cast keeps only the low 8 bits of the UID's
+                            // character count, so a 300-character UID is sent as 44.
+                            pipeClient.WriteByte((byte)item.UID.Length);
+                            pipeClient.Flush();
+                            // The UID text follows its length byte, and each piece is flushed so the
+                            // host receives command, length and UID in that order.
+                            sw.Write(item.UID);
+                            sw.Flush();
 
+                        }
+
+                        // ^Stream X
+                        sw.Write("EXT");
+                        // "EXT" follows the last GET record and ends the exchange. The host gets no
+                        // reply channel here; nothing is read back.
+                        sw.Flush();
                     }
-
-                    // ^Stream X
-                    sw.Write("EXT");
-                    // "EXT" follows the last GET record and ends the exchange. The host gets no
-                    // reply channel here; nothing is read back.
-                    sw.Flush();
+                    pipeClient.Close();
                 }
-                pipeClient.Close();
             }
-            // The window closes after the request, whether one image or many was sent.
+            catch (Exception)
+            {
+            }
+            // The window closes after the request, whether one image or many was sent, and even
+            // if the host could not be reached.
             this.Close();
         }
 
@@ -326,10 +339,12 @@ namespace ThumbnailSelector
                 // Any pipe or read failure is swallowed, and the view is then left unchanged.
                 using (var pipeClient = new NamedPipeClientStream(".", _namedPipe, PipeDirection.InOut))
                 {
-                    pipeClient.Connect();
+                    pipeClient.Connect(_connectTimeout);
 
+                    // The reader leaves the pipe open, so the writer can still flush when it is
+                    // disposed after it.
                     using (StreamWriter sw = new StreamWriter(pipeClient))
-                    using (StreamReader sr = new StreamReader(pipeClient))
+                    using (StreamReader sr = new StreamReader(pipeClient, leaveOpen: true))
                     {
                         foreach (BrowsingImage item in this.TempthumbnailListview.SelectedItems)
                         {
@@ -342,11 +357,11 @@ namespace ThumbnailSelector
                             pipeClient.Flush();
                             sw.Write(item.UID);
                             sw.Flush();
-                            // After each DEL the host answers with three characters. Only "SUC"
-                            // marks the image for removal from the view; any other answer leaves
-                            // it shown.
+                            // After each DEL the host answers with three characters, read in full
+                            // even when they arrive in pieces. Only "SUC" marks the image for
+                            // removal from the view; any other answer leaves it shown.
                             char[] prefix = new char[3];
-                            sr.Read(prefix, 0, 3);
+                            sr.ReadBlock(prefix, 0, 3);
                             string prefixstr = new string(prefix);
                             if (prefixstr == "SUC")
                             {
@@ -394,7 +409,7 @@ namespace ThumbnailSelector
                 // Close sends a lone "EXT" so the host ends the session without any selection.
                 using (var pipeClient = new NamedPipeClientStream(".", _namedPipe, PipeDirection.InOut))
                 {
-                    pipeClient.Connect();
+                    pipeClient.Connect(_connectTimeout);
 
                     using (StreamWriter sw = new StreamWriter(pipeClient))
                     {
