@@ -115,18 +115,18 @@ namespace Cinema
                 mIndex = 0;
             }
 
-            // The parameter list is kept to MaxFrameCount entries by dropping the oldest when a
-            // frame is about to take the oldest slot, matching the ring of frame slots.
-            if (mImgParaQueue.Count == MaxFrameCount && image != null && image.ImgData != null)
-            {
-                mImgParaQueue.RemoveAt(0);
-            }
-            
             if (image != null && image.ImgData != null)
             {
                 try
                 {
                     mCineFile.WriteData(image.ImgData, mIndex);
+
+                    // The parameter list is kept to MaxFrameCount entries by dropping the oldest
+                    // once a frame has taken its slot, matching the ring of frame slots.
+                    if (mImgParaQueue.Count == MaxFrameCount)
+                    {
+                        mImgParaQueue.RemoveAt(0);
+                    }
 
                     TelmeNiaVariantMapItem[] para;
 
