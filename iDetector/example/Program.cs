@@ -6,7 +6,7 @@ using iDetector;
 namespace iDetector.Example
 {
     /// <summary>
-    /// Uses the library as a caller does: dotnet run --project 001_iDetector/example -- &lt;folder&gt;
+    /// Uses the library as a caller does: dotnet run --project iDetector/example -- &lt;folder&gt;
     /// </summary>
     public static class Program
     {
