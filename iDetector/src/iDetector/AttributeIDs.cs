@@ -1,8 +1,8 @@
 namespace iDetector
 {
     /// <summary>
-    /// Attribute ids of the properties in Detector.cs, numbered from 100; the ids written as
-    /// numbers in the other Detector files run from 2081 up.
+    /// Attribute ids of the properties in Detector.ConfigAndProduct.cs, numbered from 100; the ids
+    /// written as numbers in the other Detector files run from 2081 up.
     /// </summary>
     public enum CfgID
     {
@@ -66,8 +66,8 @@ namespace iDetector
     }
 
     /// <summary>
-    /// Attribute ids of the properties in Detector.cs, numbered from 200; the ids written as
-    /// numbers in the other Detector files run from 2081 up.
+    /// Attribute ids of the properties in Detector.ConfigAndProduct.cs, numbered from 200; the ids
+    /// written as numbers in the other Detector files run from 2081 up.
     /// </summary>
     public enum ProdAttrID
     {
@@ -95,7 +95,7 @@ namespace iDetector
     }
 
     /// <summary>
-    /// Attribute ids of the properties in Detector.2.cs, numbered from 300; the ids written as
+    /// Attribute ids of the properties in Detector.Urom.cs, numbered from 300; the ids written as
     /// numbers in the other Detector files run from 2081 up.
     /// </summary>
     public enum TelmeNiaAttribute
@@ -181,7 +181,7 @@ namespace iDetector
     }
 
     /// <summary>
-    /// Attribute ids of the properties in Detector.5.cs, numbered from 400; the ids written as
+    /// Attribute ids of the properties in Detector.From.cs, numbered from 400; the ids written as
     /// numbers in the other Detector files run from 2081 up.
     /// </summary>
     public enum eFROM_Enum
@@ -267,8 +267,8 @@ namespace iDetector
     }
 
     /// <summary>
-    /// Attribute ids of the properties in Detector.6.cs, numbered from 500; the ids written as
-    /// numbers in the other Detector files run from 2081 up.
+    /// Attribute ids of the properties in Detector.FromTestAndDebug.cs, numbered from 500; the ids
+    /// written as numbers in the other Detector files run from 2081 up.
     /// </summary>
     public enum TelmeNiaProperty
     {
@@ -354,8 +354,8 @@ namespace iDetector
     }
 
     /// <summary>
-    /// Attribute ids of the properties in Detector.8.cs, numbered from 600; the ids written as
-    /// numbers in the other Detector files run from 2081 up.
+    /// Attribute ids of the properties in Detector.FromWTestAndDebug.cs, numbered from 600; the ids
+    /// written as numbers in the other Detector files run from 2081 up.
     /// </summary>
     public enum DefFpdGrayType
     {
@@ -440,7 +440,7 @@ namespace iDetector
     }
 
     /// <summary>
-    /// Attribute ids of the properties in Detector.10.cs, numbered from 700; the ids written as
+    /// Attribute ids of the properties in Detector.Status.cs, numbered from 700; the ids written as
     /// numbers in the other Detector files run from 2081 up.
     /// </summary>
     public enum TelmeNiaPropId
