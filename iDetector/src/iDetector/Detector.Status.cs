@@ -24,14 +24,14 @@ namespace iDetector
             set
             {
                 // The write path builds its own variant and never reuses the one from a read.
-                TelmeNiaVariant some = new TelmeNiaVariant();
+                TelmeNiaVariant variant = new TelmeNiaVariant();
                 // The type tag tells the SDK which member of the value to take. It has to match
                 // the member set on the next line, here the integer one.
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
                 // The value goes straight to the device with no range check on this side. Any
                 // limits are enforced by the SDK or the device.
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Height, ref some);
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Height, ref variant);
             }
         }
 
@@ -51,10 +51,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_PrevImg_Width, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_PrevImg_Width, ref variant);
             }
         }
 
@@ -74,10 +74,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_PrevImg_Height, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_PrevImg_Height, ref variant);
             }
         }
 
@@ -97,10 +97,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Authority, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Authority, ref variant);
             }
         }
 
@@ -120,10 +120,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_ConnState_CmdCh, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_ConnState_CmdCh, ref variant);
             }
         }
 
@@ -143,10 +143,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_ConnState_ImgCh, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_ConnState_ImgCh, ref variant);
             }
         }
 
@@ -166,10 +166,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_ElapsedExpWindowTime, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_ElapsedExpWindowTime, ref variant);
             }
         }
 
@@ -189,10 +189,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_FWUpdateProgress, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_FWUpdateProgress, ref variant);
             }
         }
 
@@ -211,10 +211,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_ImageTransProgress, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_ImageTransProgress, ref variant);
             }
         }
 
@@ -236,12 +236,12 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
+                TelmeNiaVariant variant = new TelmeNiaVariant();
                 // Float attributes are tagged IVT_FLT so the SDK reads the float member that is
                 // set next.
-                some.vt = TELMENIA_VAR_TYPE.IVT_FLT;
-                some.val.fVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_T1, ref some);
+                variant.vt = TELMENIA_VAR_TYPE.IVT_FLT;
+                variant.val.fVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_T1, ref variant);
             }
         }
 
@@ -260,11 +260,11 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
+                TelmeNiaVariant variant = new TelmeNiaVariant();
                 // The tag and the member have to agree. Here both are the float ones.
-                some.vt = TELMENIA_VAR_TYPE.IVT_FLT;
-                some.val.fVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_T2, ref some);
+                variant.vt = TELMENIA_VAR_TYPE.IVT_FLT;
+                variant.val.fVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_T2, ref variant);
             }
         }
 
@@ -283,11 +283,11 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
+                TelmeNiaVariant variant = new TelmeNiaVariant();
                 // This is tagged as a float to match the fVal assignment below.
-                some.vt = TELMENIA_VAR_TYPE.IVT_FLT;
-                some.val.fVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_Humidity, ref some);
+                variant.vt = TELMENIA_VAR_TYPE.IVT_FLT;
+                variant.val.fVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_Humidity, ref variant);
             }
         }
 
@@ -307,10 +307,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_Shock_Threshold, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_Shock_Threshold, ref variant);
             }
         }
 
@@ -330,10 +330,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_STR;
-                some.val.strVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_CurrentSubset, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_STR;
+                variant.val.strVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_CurrentSubset, ref variant);
             }
         }
 
@@ -353,10 +353,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_CurrentCorrectOption, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_CurrentCorrectOption, ref variant);
             }
         }
 
@@ -376,10 +376,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_OffsetValidityState, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_OffsetValidityState, ref variant);
             }
         }
 
@@ -397,10 +397,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_GainValidityState, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_GainValidityState, ref variant);
             }
         }
 
@@ -418,10 +418,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_DefectValidityState, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_DefectValidityState, ref variant);
             }
         }
 
@@ -439,10 +439,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_LagValidityState, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_LagValidityState, ref variant);
             }
         }
 
@@ -460,10 +460,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_GhostValidityState, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_GhostValidityState, ref variant);
             }
         }
 
@@ -483,10 +483,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_OffsetTotalFrames, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_OffsetTotalFrames, ref variant);
             }
         }
 
@@ -506,10 +506,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_OffsetValidFrames, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_OffsetValidFrames, ref variant);
             }
         }
 
@@ -527,10 +527,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_GainTotalFrames, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_GainTotalFrames, ref variant);
             }
         }
 
@@ -548,10 +548,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_GainValidFrames, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_GainValidFrames, ref variant);
             }
         }
 
@@ -569,10 +569,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_DefectTotalFrames, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_DefectTotalFrames, ref variant);
             }
         }
 
@@ -590,10 +590,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_DefectValidFrames, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_DefectValidFrames, ref variant);
             }
         }
 
@@ -611,10 +611,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_LagTotalFrames, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_LagTotalFrames, ref variant);
             }
         }
 
@@ -632,10 +632,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_LagValidFrames, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_LagValidFrames, ref variant);
             }
         }
 
@@ -653,10 +653,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_Exist, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_Exist, ref variant);
             }
         }
 
@@ -675,10 +675,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_Remaining, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_Remaining, ref variant);
             }
         }
 
@@ -696,10 +696,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_ChargingStatus, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_ChargingStatus, ref variant);
             }
         }
 
@@ -717,10 +717,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_PowerWarnStatus, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_PowerWarnStatus, ref variant);
             }
         }
 
@@ -738,10 +738,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_NetworkInterface, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_NetworkInterface, ref variant);
             }
         }
 
@@ -761,10 +761,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_STR;
-                some.val.strVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiStatu_LinkedAP, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_STR;
+                variant.val.strVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiStatu_LinkedAP, ref variant);
             }
         }
 
@@ -782,10 +782,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiStatu_WorkingBand, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiStatu_WorkingBand, ref variant);
             }
         }
 
@@ -805,10 +805,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiStatu_WorkingSignalIntensity, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiStatu_WorkingSignalIntensity, ref variant);
             }
         }
 
@@ -826,10 +826,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiStatu_WorkingLinkQuality, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiStatu_WorkingLinkQuality, ref variant);
             }
         }
 
@@ -847,10 +847,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiStatu_WorkingTxPower, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiStatu_WorkingTxPower, ref variant);
             }
         }
 
@@ -870,10 +870,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Offset_Enable, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Offset_Enable, ref variant);
             }
         }
 
@@ -891,10 +891,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Offset_ValidIndex, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Offset_ValidIndex, ref variant);
             }
         }
 
@@ -914,10 +914,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Offset_FileCount, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Offset_FileCount, ref variant);
             }
         }
 
@@ -935,10 +935,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Gain_Enable, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Gain_Enable, ref variant);
             }
         }
 
@@ -956,10 +956,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Gain_ValidIndex, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Gain_ValidIndex, ref variant);
             }
         }
 
@@ -977,10 +977,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Gain_FileCount, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Gain_FileCount, ref variant);
             }
         }
 
@@ -998,10 +998,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_MostGain_Enable, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_MostGain_Enable, ref variant);
             }
         }
 
@@ -1019,10 +1019,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_MostGain_ValidIndex, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_MostGain_ValidIndex, ref variant);
             }
         }
 
@@ -1040,10 +1040,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_MostGain_FileCount, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_MostGain_FileCount, ref variant);
             }
         }
 
@@ -1061,10 +1061,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Defect_Enable, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Defect_Enable, ref variant);
             }
         }
 
@@ -1082,10 +1082,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Defect_ValidIndex, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Defect_ValidIndex, ref variant);
             }
         }
 
@@ -1103,10 +1103,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Defect_FileCount, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Defect_FileCount, ref variant);
             }
         }
 
@@ -1124,10 +1124,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Lag_Enable, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Lag_Enable, ref variant);
             }
         }
 
@@ -1145,10 +1145,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Lag_ValidIndex, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Lag_ValidIndex, ref variant);
             }
         }
 
@@ -1166,10 +1166,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Lag_FileCount, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HwTmpl_Lag_FileCount, ref variant);
             }
         }
 
@@ -1189,10 +1189,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_CorrectionPrepared, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_CorrectionPrepared, ref variant);
             }
         }
 
@@ -1212,10 +1212,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_OutExpState, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_OutExpState, ref variant);
             }
         }
 
@@ -1233,10 +1233,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_AutoSleepState, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_AutoSleepState, ref variant);
             }
         }
 
@@ -1254,10 +1254,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_ExternalPower, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_ExternalPower, ref variant);
             }
         }
 
@@ -1275,10 +1275,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_GCU_OnlineState, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_GCU_OnlineState, ref variant);
             }
         }
 
@@ -1296,10 +1296,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_ClippingValue, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_ClippingValue, ref variant);
             }
         }
 
@@ -1320,10 +1320,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_FullChargeCapacity, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_FullChargeCapacity, ref variant);
             }
         }
 
@@ -1342,10 +1342,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_DesignCapacity, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_DesignCapacity, ref variant);
             }
         }
 
@@ -1363,10 +1363,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_CycleCount, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_CycleCount, ref variant);
             }
         }
 
@@ -1385,11 +1385,11 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
+                TelmeNiaVariant variant = new TelmeNiaVariant();
                 // The float tag matches the fVal assignment that follows.
-                some.vt = TELMENIA_VAR_TYPE.IVT_FLT;
-                some.val.fVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_Temperature, ref some);
+                variant.vt = TELMENIA_VAR_TYPE.IVT_FLT;
+                variant.val.fVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_Temperature, ref variant);
             }
         }
 
@@ -1409,10 +1409,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_RelativeStateOfCharge, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_RelativeStateOfCharge, ref variant);
             }
         }
 
@@ -1430,10 +1430,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_AbsoluteStateOfCharge, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_AbsoluteStateOfCharge, ref variant);
             }
         }
 
@@ -1453,10 +1453,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_RemainingCapacity, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_RemainingCapacity, ref variant);
             }
         }
 
@@ -1474,10 +1474,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_Manufacture, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_Manufacture, ref variant);
             }
         }
 
@@ -1497,10 +1497,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_STR;
-                some.val.strVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_SN, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_STR;
+                variant.val.strVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_SN, ref variant);
             }
         }
 
@@ -1519,10 +1519,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_STR;
-                some.val.strVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_DeviceName, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_STR;
+                variant.val.strVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Battery_DeviceName, ref variant);
             }
         }
 
@@ -1540,10 +1540,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_HallSensorValue, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_HallSensorValue, ref variant);
             }
         }
 
@@ -1561,10 +1561,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_FD_LifeTime, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_FD_LifeTime, ref variant);
             }
         }
 
@@ -1584,10 +1584,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_FD_PowerOnCount, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_FD_PowerOnCount, ref variant);
             }
         }
 
@@ -1605,10 +1605,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_FD_PowerOffCount, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_FD_PowerOffCount, ref variant);
             }
         }
 
@@ -1627,10 +1627,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_STR;
-                some.val.strVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiInfo_WirelessAPMAC, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_STR;
+                variant.val.strVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiInfo_WirelessAPMAC, ref variant);
             }
         }
 
@@ -1649,10 +1649,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_STR;
-                some.val.strVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiInfo_WirelessClientMAC, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_STR;
+                variant.val.strVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_WifiInfo_WirelessClientMAC, ref variant);
             }
         }
 
@@ -1670,10 +1670,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_Temperature_State, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_Temperature_State, ref variant);
             }
         }
 
@@ -1693,10 +1693,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_RiskA_Shock_Threshold, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_RiskA_Shock_Threshold, ref variant);
             }
         }
 
@@ -1714,10 +1714,10 @@ namespace iDetector
             }
             set
             {
-                TelmeNiaVariant some = new TelmeNiaVariant();
-                some.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                some.val.nVal = value;
-                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_RiskB_Shock_Threshold, ref some);
+                TelmeNiaVariant variant = new TelmeNiaVariant();
+                variant.vt = TELMENIA_VAR_TYPE.IVT_INT;
+                variant.val.nVal = value;
+                SetAttr((int)TelmeNiaPropId.IPI_Attr_RdResult_RiskB_Shock_Threshold, ref variant);
             }
         }
     }
