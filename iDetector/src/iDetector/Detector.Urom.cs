@@ -28,7 +28,7 @@ namespace iDetector
 
                 // The getter takes nVal whatever type tag GetAttr left in vt, and converts nothing
                 // here.
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -41,7 +41,7 @@ namespace iDetector
                 // Every int setter in this file sets the tag and nVal together before SetAttr. A
                 // new int property should keep both assignments, in this order.
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 // Although Detector implements INotifyPropertyChanged, no setter in this file
                 // raises PropertyChanged. A WPF binding on one of these properties picks up a
                 // written value only when it reads the property again.
@@ -61,7 +61,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_PROD_PhysicalAfeChLeftEdgeSize, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -70,7 +70,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_PROD_PhysicalAfeChLeftEdgeSize, ref val);
             }
         }
@@ -82,7 +82,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_PROD_PhysicalAfeChRightEdgeSize, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -91,7 +91,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_PROD_PhysicalAfeChRightEdgeSize, ref val);
             }
         }
@@ -107,7 +107,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_PROD_DriveMode, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -116,7 +116,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_PROD_DriveMode, ref val);
             }
         }
@@ -128,7 +128,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_PROD_ReXferMode, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -137,7 +137,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_PROD_ReXferMode, ref val);
             }
         }
@@ -153,7 +153,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_ProductNo, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -162,7 +162,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ProductNo, ref val);
             }
         }
@@ -382,7 +382,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_RowPreDelayTime, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
             }
 
             set
@@ -390,7 +390,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_RowPreDelayTime, ref val);
             }
         }
@@ -407,7 +407,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_RowPostDelayTime, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -416,7 +416,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_RowPostDelayTime, ref val);
             }
         }
@@ -433,7 +433,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_IntegrateTime, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -442,7 +442,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_IntegrateTime, ref val);
             }
         }
@@ -458,7 +458,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_ZoomMode, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -467,7 +467,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ZoomMode, ref val);
             }
         }
@@ -480,7 +480,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_ExpEnable_SignalLevel, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -489,7 +489,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ExpEnable_SignalLevel, ref val);
             }
         }
@@ -506,7 +506,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_SelfClearEnable, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -515,7 +515,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SelfClearEnable, ref val);
             }
         }
@@ -528,7 +528,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_SelfClearSpanTime, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -537,7 +537,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SelfClearSpanTime, ref val);
             }
         }
@@ -555,7 +555,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_SequenceIntervalTime, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -564,7 +564,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SequenceIntervalTime, ref val);
             }
         }
@@ -580,7 +580,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_TriggerMode, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -589,7 +589,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_TriggerMode, ref val);
             }
         }
@@ -601,7 +601,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_DynamicFlag, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -610,7 +610,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_DynamicFlag, ref val);
             }
         }
@@ -623,7 +623,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_TubeReadyTime, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -632,7 +632,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_TubeReadyTime, ref val);
             }
         }
@@ -650,7 +650,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_SequenceIntervalTime_HighPrecision, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -659,7 +659,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SequenceIntervalTime_HighPrecision, ref val);
             }
         }
@@ -672,7 +672,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_SetDelayTime, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -681,7 +681,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SetDelayTime, ref val);
             }
         }
@@ -694,7 +694,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_ExpWindowTime, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -703,7 +703,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ExpWindowTime, ref val);
             }
         }
@@ -720,7 +720,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_SyncExpTime, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -729,7 +729,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SyncExpTime, ref val);
             }
         }
@@ -742,7 +742,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_SyncExpTime_HighPrecision, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -751,7 +751,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SyncExpTime_HighPrecision, ref val);
             }
         }
@@ -770,7 +770,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_VT, ref val);
 
-                return (float)val.val.fVal;
+                return val.val.fVal;
             }
 
             set
@@ -778,7 +778,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_FLT;
-                val.val.fVal = (float)value;
+                val.val.fVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_VT, ref val);
             }
         }
@@ -793,7 +793,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_PGA, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -802,7 +802,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_PGA, ref val);
             }
         }
@@ -815,7 +815,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_PrepCapMode, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -824,7 +824,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_PrepCapMode, ref val);
             }
         }
@@ -837,7 +837,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_SelfCapEnable, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -846,7 +846,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SelfCapEnable, ref val);
             }
         }
@@ -859,7 +859,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_FluroSync, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -868,7 +868,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_FluroSync, ref val);
             }
         }
@@ -885,7 +885,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_SrcPort, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -894,7 +894,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SrcPort, ref val);
             }
         }
@@ -910,7 +910,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_SrcIP, ref val);
 
-                return (string)val.val.strVal;
+                return val.val.strVal;
 
             }
 
@@ -935,7 +935,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_SrcMAC, ref val);
 
-                return (string)val.val.strVal;
+                return val.val.strVal;
 
             }
 
@@ -960,7 +960,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_DestPort, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -969,7 +969,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_DestPort, ref val);
             }
         }
@@ -985,7 +985,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_DestIP, ref val);
 
-                return (string)val.val.strVal;
+                return val.val.strVal;
 
             }
 
@@ -1007,7 +1007,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_DestMAC, ref val);
 
-                return (string)val.val.strVal;
+                return val.val.strVal;
 
             }
 
@@ -1033,7 +1033,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_SyncboxIP, ref val);
 
-                return (string)val.val.strVal;
+                return val.val.strVal;
 
             }
 
@@ -1055,7 +1055,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_PreviewImgMode, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1064,7 +1064,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_PreviewImgMode, ref val);
             }
         }
@@ -1077,7 +1077,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_HWOffsetType, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1086,7 +1086,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_HWOffsetType, ref val);
             }
         }
@@ -1103,7 +1103,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_AcquireDelayTime, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1112,7 +1112,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_AcquireDelayTime, ref val);
             }
         }
@@ -1129,7 +1129,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_BinningMode, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1138,7 +1138,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_BinningMode, ref val);
             }
         }
@@ -1152,7 +1152,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_ExpMode, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1161,7 +1161,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ExpMode, ref val);
             }
         }
@@ -1178,7 +1178,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_AecMainTime, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1187,7 +1187,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_AecMainTime, ref val);
             }
         }
@@ -1204,7 +1204,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_DynaOffsetGapTime, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1213,7 +1213,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_DynaOffsetGapTime, ref val);
             }
         }
@@ -1226,7 +1226,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_DynaOffsetEnable, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1235,7 +1235,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_DynaOffsetEnable, ref val);
             }
         }
@@ -1252,7 +1252,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_ImagePktGapTime, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1261,7 +1261,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ImagePktGapTime, ref val);
             }
         }
@@ -1274,7 +1274,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_OutModeCapTrig, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1283,7 +1283,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_OutModeCapTrig, ref val);
             }
         }
@@ -1301,7 +1301,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_HvgPrepOn, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1310,7 +1310,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_HvgPrepOn, ref val);
             }
         }
@@ -1323,7 +1323,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_HvgXRayEnable, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1332,7 +1332,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_HvgXRayEnable, ref val);
             }
         }
@@ -1345,7 +1345,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_HvgXRayOn, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1354,7 +1354,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_HvgXRayOn, ref val);
             }
         }
@@ -1367,7 +1367,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_HvgXRaySyncOut, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1376,7 +1376,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_HvgXRaySyncOut, ref val);
             }
         }
@@ -1393,7 +1393,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_HvgXRaySyncIn, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1402,7 +1402,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_HvgXRaySyncIn, ref val);
             }
         }
@@ -1422,7 +1422,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_CbxBuildTime, ref val);
 
-                return (string)val.val.strVal;
+                return val.val.strVal;
 
             }
 
@@ -1449,7 +1449,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_SubProductNo, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1458,7 +1458,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SubProductNo, ref val);
             }
         }
@@ -1475,7 +1475,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_SerialNo, ref val);
 
-                return (string)val.val.strVal;
+                return val.val.strVal;
 
             }
 
@@ -1501,7 +1501,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_ImageChType, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1510,7 +1510,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ImageChType, ref val);
             }
         }
@@ -1523,7 +1523,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_ImageChProtocol, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1532,7 +1532,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ImageChProtocol, ref val);
             }
         }
@@ -1549,7 +1549,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_HWGainEnable, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1558,7 +1558,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_HWGainEnable, ref val);
             }
         }
@@ -1575,7 +1575,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_ExpTimeValidPercent, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1584,7 +1584,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ExpTimeValidPercent, ref val);
             }
         }
@@ -1601,7 +1601,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_FreesyncCenterThreshold, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1610,7 +1610,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_FreesyncCenterThreshold, ref val);
             }
         }
@@ -1623,7 +1623,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_FreesyncEdgeThreshold, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1632,7 +1632,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_FreesyncEdgeThreshold, ref val);
             }
         }
@@ -1650,7 +1650,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_FreesyncSubFlow, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1659,7 +1659,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_FreesyncSubFlow, ref val);
             }
         }
@@ -1672,7 +1672,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_PowSeriesCorrectEnable, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1681,7 +1681,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_PowSeriesCorrectEnable, ref val);
             }
         }
@@ -1697,7 +1697,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_PulseClearTimes, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1706,7 +1706,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_PulseClearTimes, ref val);
             }
         }
@@ -1725,7 +1725,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_ROIColStartPos, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1734,7 +1734,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ROIColStartPos, ref val);
             }
         }
@@ -1751,7 +1751,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_ROIColEndPos, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1760,7 +1760,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ROIColEndPos, ref val);
             }
         }
@@ -1778,7 +1778,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_ROIRowStartPos, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1787,7 +1787,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ROIRowStartPos, ref val);
             }
         }
@@ -1800,7 +1800,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_ROIRowEndPos, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1809,7 +1809,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_ROIRowEndPos, ref val);
             }
         }
@@ -1829,7 +1829,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_FullWell, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1838,7 +1838,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_FullWell, ref val);
             }
         }
@@ -1851,7 +1851,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_InnerSubFlow, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1860,7 +1860,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_InnerSubFlow, ref val);
             }
         }
@@ -1874,7 +1874,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_SoftwareSubFlow, ref val);
 
-                return (int)val.val.nVal;
+                return val.val.nVal;
 
             }
 
@@ -1883,7 +1883,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
 
                 val.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                val.val.nVal = (int)value;
+                val.val.nVal = value;
                 SetAttr((int)TelmeNiaAttribute.ATTR_UROM_SoftwareSubFlow, ref val);
             }
         }
@@ -1902,7 +1902,7 @@ namespace iDetector
                 TelmeNiaVariant val = new TelmeNiaVariant() ;
                 GetAttr((int)TelmeNiaAttribute.ATTR_UROM_MainMBCpuVersion, ref val);
 
-                return (string)val.val.strVal;
+                return val.val.strVal;
 
             }
 

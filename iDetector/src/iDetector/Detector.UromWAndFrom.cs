@@ -37,8 +37,8 @@ namespace iDetector
                 // The tag marks the payload as an int, matching the nVal written on the next line.
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 // The setter passes any int through with no range check, negatives and zero
-                // included. The cast does nothing, since value is already an int.
-                var.val.nVal = (int)value;
+                // included.
+                var.val.nVal = value;
                 this.SetAttr(2532, ref var);
             }
         }
@@ -54,7 +54,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2533, ref var);
             }
         }
@@ -70,7 +70,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2534, ref var);
             }
         }
@@ -86,7 +86,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2535, ref var);
             }
         }
@@ -102,7 +102,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2536, ref var);
             }
         }
@@ -122,7 +122,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2537, ref var);
             }
         }
@@ -138,7 +138,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2538, ref var);
             }
         }
@@ -154,7 +154,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2539, ref var);
             }
         }
@@ -174,7 +174,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2545, ref var);
             }
         }
@@ -195,7 +195,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2546, ref var);
             }
         }
@@ -211,7 +211,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2547, ref var);
             }
         }
@@ -227,7 +227,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2548, ref var);
             }
         }
@@ -243,7 +243,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2549, ref var);
             }
         }
@@ -259,7 +259,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2550, ref var);
             }
         }
@@ -275,7 +275,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2551, ref var);
             }
         }
@@ -291,7 +291,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2552, ref var);
             }
         }
@@ -309,7 +309,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2553, ref var);
             }
         }
@@ -326,7 +326,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2554, ref var);
             }
         }
@@ -348,7 +348,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2555, ref var);
             }
         }
@@ -368,7 +368,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2556, ref var);
             }
         }
@@ -388,7 +388,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2557, ref var);
             }
 
@@ -405,7 +405,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2558, ref var);
             }
         }
@@ -441,7 +441,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2560, ref var);
             }
         }
@@ -457,7 +457,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2561, ref var);
             }
         }
@@ -473,7 +473,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2562, ref var);
             }
         }
@@ -489,7 +489,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2563, ref var);
             }
         }
@@ -505,7 +505,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2564, ref var);
             }
         }
@@ -525,7 +525,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2565, ref var);
             }
         }
@@ -545,7 +545,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2566, ref var);
             }
         }
@@ -561,7 +561,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2567, ref var);
             }
         }
@@ -581,7 +581,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2568, ref var);
             }
         }
@@ -597,7 +597,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2569, ref var);
             }
         }
@@ -617,7 +617,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2570, ref var);
             }
         }
@@ -633,7 +633,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2571, ref var);
             }
         }
@@ -649,7 +649,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2572, ref var);
             }
         }
@@ -665,7 +665,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2573, ref var);
             }
         }
@@ -685,7 +685,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2574, ref var);
             }
         }
@@ -701,7 +701,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2575, ref var);
             }
         }
@@ -717,7 +717,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2576, ref var);
             }
         }
@@ -737,7 +737,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2577, ref var);
             }
         }
@@ -753,7 +753,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2578, ref var);
             }
         }
@@ -773,7 +773,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2579, ref var);
             }
         }
@@ -789,7 +789,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2580, ref var);
             }
         }
@@ -805,7 +805,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2581, ref var);
             }
         }
@@ -841,7 +841,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2583, ref var);
             }
         }
@@ -860,7 +860,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2584, ref var);
             }
         }
@@ -876,7 +876,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2585, ref var);
             }
         }
@@ -892,7 +892,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2586, ref var);
             }
         }
@@ -912,7 +912,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2587, ref var);
             }
         }
@@ -928,7 +928,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(2588, ref var);
             }
         }
@@ -949,7 +949,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3001, ref var);
             }
         }
@@ -1122,7 +1122,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3011, ref var);
             }
         }
@@ -1138,7 +1138,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3012, ref var);
             }
         }
@@ -1154,7 +1154,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3013, ref var);
             }
         }
@@ -1174,7 +1174,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3014, ref var);
             }
         }
@@ -1190,7 +1190,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3015, ref var);
             }
         }
@@ -1210,7 +1210,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3016, ref var);
             }
         }
@@ -1226,7 +1226,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3017, ref var);
             }
         }
@@ -1246,7 +1246,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3018, ref var);
             }
         }
@@ -1266,7 +1266,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3019, ref var);
             }
         }
@@ -1282,7 +1282,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3020, ref var);
             }
         }
@@ -1298,7 +1298,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3021, ref var);
             }
         }
@@ -1318,7 +1318,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3022, ref var);
             }
         }
@@ -1334,7 +1334,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3023, ref var);
             }
         }
@@ -1355,7 +1355,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3025, ref var);
             }
         }
@@ -1375,7 +1375,7 @@ namespace iDetector
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
-                var.val.nVal = (int)value;
+                var.val.nVal = value;
                 this.SetAttr(3027, ref var);
             }
         }
