@@ -357,7 +357,7 @@ namespace iDetector
     /// Attribute ids of the properties in Detector.FromWTestAndDebug.cs, numbered from 600; the ids
     /// written as numbers in the other Detector files run from 2081 up.
     /// </summary>
-    public enum DefFpdGrayType
+    public enum FromWAttrID
     {
         FROM_TRIGGER_THRESHOLD_W = 600,
         FROM_NUMBER_OF_FRAMES_DISCARDED_IN_SEQUENCE_ACQUIRE_W,

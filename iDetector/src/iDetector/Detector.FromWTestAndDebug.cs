@@ -24,10 +24,10 @@ namespace iDetector
                 // into this one. The type tag is left as constructed and only GetAttr fills the
                 // variant.
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                // The attribute id is the integer value of the DefFpdGrayType member. Renumbering
+                // The attribute id is the integer value of the FromWAttrID member. Renumbering
                 // that enum changes which attribute this property addresses while the property
                 // name stays the same.
-                GetAttr((int)DefFpdGrayType.FROM_TRIGGER_THRESHOLD_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TRIGGER_THRESHOLD_W, ref var);
                 // The value handed back is the int field as GetAttr left it. The getter looks at
                 // no other part of the variant.
                 return var.val.nVal;
@@ -45,12 +45,12 @@ namespace iDetector
                 var.val.nVal = value;
                 // This setter raises no PropertyChanged. A WPF binding shows the new value only
                 // when it reads the property again.
-                SetAttr((int)DefFpdGrayType.FROM_TRIGGER_THRESHOLD_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TRIGGER_THRESHOLD_W, ref var);
             }
         }
 
         /// <summary>
-        /// To add a setting, copy one of these blocks and change the DefFpdGrayType member in both
+        /// To add a setting, copy one of these blocks and change the FromWAttrID member in both
         /// accessors. Getter and setter must name the same member, or a read will not return what
         /// was just written.
         /// </summary>
@@ -59,7 +59,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_NUMBER_OF_FRAMES_DISCARDED_IN_SEQUENCE_ACQUIRE_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_NUMBER_OF_FRAMES_DISCARDED_IN_SEQUENCE_ACQUIRE_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -67,7 +67,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_NUMBER_OF_FRAMES_DISCARDED_IN_SEQUENCE_ACQUIRE_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_NUMBER_OF_FRAMES_DISCARDED_IN_SEQUENCE_ACQUIRE_W, ref var);
             }
         }
 
@@ -76,7 +76,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_IDC_SUPPORT_REGION_TYPE_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_IDC_SUPPORT_REGION_TYPE_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -84,7 +84,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_IDC_SUPPORT_REGION_TYPE_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_IDC_SUPPORT_REGION_TYPE_W, ref var);
             }
         }
 
@@ -98,7 +98,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_REGION_READ_FILL_COUNT_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_REGION_READ_FILL_COUNT_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -106,7 +106,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_REGION_READ_FILL_COUNT_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_REGION_READ_FILL_COUNT_W, ref var);
             }
         }
 
@@ -115,7 +115,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_REGION_READ_LOCATION_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_REGION_READ_LOCATION_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -123,7 +123,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_REGION_READ_LOCATION_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_REGION_READ_LOCATION_W, ref var);
             }
         }
 
@@ -132,7 +132,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_NEXT_REGION_READ_SPACE_NUMBER_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_NEXT_REGION_READ_SPACE_NUMBER_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -140,7 +140,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_NEXT_REGION_READ_SPACE_NUMBER_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_NEXT_REGION_READ_SPACE_NUMBER_W, ref var);
             }
         }
 
@@ -149,7 +149,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_REGION_GATE_LOCATION_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_REGION_GATE_LOCATION_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -157,7 +157,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_REGION_GATE_LOCATION_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_REGION_GATE_LOCATION_W, ref var);
             }
         }
 
@@ -166,7 +166,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_NEXT_REGION_GATE_SPACE_NUMBER_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_NEXT_REGION_GATE_SPACE_NUMBER_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -174,7 +174,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_NEXT_REGION_GATE_SPACE_NUMBER_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_NEXT_REGION_GATE_SPACE_NUMBER_W, ref var);
             }
         }
 
@@ -183,7 +183,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_REGION_GATE_FILL_COUNT_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_REGION_GATE_FILL_COUNT_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -191,7 +191,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_REGION_GATE_FILL_COUNT_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_REGION_GATE_FILL_COUNT_W, ref var);
             }
         }
 
@@ -200,7 +200,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_REGION_LINE_IN_GATE_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_REGION_LINE_IN_GATE_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -208,7 +208,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_REGION_LINE_IN_GATE_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_REGION_LINE_IN_GATE_W, ref var);
             }
         }
 
@@ -217,7 +217,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_IDC_CONN_TYPE_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_IDC_CONN_TYPE_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -225,7 +225,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_IDC_CONN_TYPE_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_IDC_CONN_TYPE_W, ref var);
             }
         }
 
@@ -234,7 +234,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_HVG_DELAY_TIME_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_HVG_DELAY_TIME_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -242,7 +242,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_HVG_DELAY_TIME_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_HVG_DELAY_TIME_W, ref var);
             }
         }
 
@@ -251,7 +251,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_IMAGE_ENERGY_TYPE_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_IMAGE_ENERGY_TYPE_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -259,7 +259,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_IMAGE_ENERGY_TYPE_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_IMAGE_ENERGY_TYPE_W, ref var);
             }
         }
 
@@ -268,7 +268,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_SERIAL_CLEAR_TIMES_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_SERIAL_CLEAR_TIMES_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -276,7 +276,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_SERIAL_CLEAR_TIMES_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_SERIAL_CLEAR_TIMES_W, ref var);
             }
         }
 
@@ -285,7 +285,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_SYNC_IN_CLEAR_FLOW_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_SYNC_IN_CLEAR_FLOW_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -293,7 +293,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_SYNC_IN_CLEAR_FLOW_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_SYNC_IN_CLEAR_FLOW_W, ref var);
             }
         }
 
@@ -302,7 +302,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_AED_METHOD_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_AED_METHOD_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -310,7 +310,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_AED_METHOD_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_AED_METHOD_W, ref var);
             }
         }
 
@@ -319,7 +319,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_ANTI_INTERFERENCE_LEVEL_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_ANTI_INTERFERENCE_LEVEL_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -327,7 +327,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_ANTI_INTERFERENCE_LEVEL_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_ANTI_INTERFERENCE_LEVEL_W, ref var);
             }
         }
 
@@ -340,7 +340,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_PGA2_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_PGA2_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -348,7 +348,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_PGA2_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_PGA2_W, ref var);
             }
         }
 
@@ -357,7 +357,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_PGA3_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_PGA3_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -365,7 +365,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_PGA3_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_PGA3_W, ref var);
             }
         }
 
@@ -374,7 +374,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_PGA4_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_PGA4_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -382,7 +382,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_PGA4_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_PGA4_W, ref var);
             }
         }
 
@@ -391,7 +391,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_ACQUIRE_DELAY_TIME_HIGH_PRECISION_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_ACQUIRE_DELAY_TIME_HIGH_PRECISION_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -399,7 +399,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_ACQUIRE_DELAY_TIME_HIGH_PRECISION_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_ACQUIRE_DELAY_TIME_HIGH_PRECISION_W, ref var);
             }
         }
 
@@ -408,7 +408,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_BATCH_ID_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_BATCH_ID_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -416,7 +416,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_BATCH_ID_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_BATCH_ID_W, ref var);
             }
         }
 
@@ -429,7 +429,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_IDC_CBX_IP_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_IDC_CBX_IP_W, ref var);
                 // The text returned is strVal as GetAttr left it in the variant.
                 return var.val.strVal;
             }
@@ -440,7 +440,7 @@ namespace iDetector
                 // Only strVal is filled here. nVal keeps the value the new variant was constructed
                 // with.
                 var.val.strVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_IDC_CBX_IP_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_IDC_CBX_IP_W, ref var);
             }
         }
 
@@ -449,7 +449,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_IMAGE_RETRANSFER_CNT_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_IMAGE_RETRANSFER_CNT_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -457,7 +457,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_IMAGE_RETRANSFER_CNT_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_IMAGE_RETRANSFER_CNT_W, ref var);
             }
         }
         /// <summary>
@@ -469,7 +469,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_ANALOG_GAIN_ENABLE_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_ANALOG_GAIN_ENABLE_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -477,7 +477,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_ANALOG_GAIN_ENABLE_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_ANALOG_GAIN_ENABLE_W, ref var);
             }
         }
 
@@ -486,7 +486,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DIGITAL_GAIN_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DIGITAL_GAIN_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -494,7 +494,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DIGITAL_GAIN_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DIGITAL_GAIN_W, ref var);
             }
         }
         #endregion
@@ -510,7 +510,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG1_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG1_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -518,7 +518,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG1_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG1_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug2_W
@@ -526,7 +526,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG2_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG2_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -534,7 +534,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG2_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG2_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug3_W
@@ -542,7 +542,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG3_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG3_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -550,7 +550,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG3_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG3_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug4_W
@@ -558,7 +558,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG4_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG4_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -566,7 +566,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG4_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG4_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug5_W
@@ -574,7 +574,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG5_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG5_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -582,7 +582,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG5_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG5_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug6_W
@@ -590,7 +590,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG6_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG6_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -598,7 +598,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG6_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG6_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug7_W
@@ -606,7 +606,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG7_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG7_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -614,7 +614,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG7_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG7_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug8_W
@@ -622,7 +622,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG8_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG8_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -630,7 +630,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG8_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG8_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug9_W
@@ -638,7 +638,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG9_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG9_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -646,7 +646,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG9_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG9_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug10_W
@@ -654,7 +654,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG10_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG10_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -662,7 +662,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG10_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG10_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug11_W
@@ -670,7 +670,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG11_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG11_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -678,7 +678,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG11_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG11_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug12_W
@@ -686,7 +686,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG12_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG12_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -694,7 +694,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG12_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG12_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug13_W
@@ -702,7 +702,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG13_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG13_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -710,7 +710,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG13_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG13_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug14_W
@@ -718,7 +718,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG14_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG14_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -726,7 +726,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG14_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG14_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug15_W
@@ -734,7 +734,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG15_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG15_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -742,7 +742,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG15_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG15_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug16_W
@@ -750,7 +750,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG16_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG16_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -758,7 +758,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG16_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG16_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug17_W
@@ -766,7 +766,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG17_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG17_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -774,7 +774,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG17_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG17_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug18_W
@@ -782,7 +782,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG18_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG18_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -790,7 +790,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG18_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG18_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug19_W
@@ -798,7 +798,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG19_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG19_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -806,7 +806,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG19_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG19_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug20_W
@@ -814,7 +814,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG20_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG20_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -822,7 +822,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG20_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG20_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug21_W
@@ -830,7 +830,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG21_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG21_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -838,7 +838,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG21_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG21_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug22_W
@@ -846,7 +846,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG22_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG22_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -854,7 +854,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG22_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG22_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug23_W
@@ -862,7 +862,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG23_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG23_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -870,7 +870,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG23_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG23_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug24_W
@@ -878,7 +878,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG24_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG24_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -886,7 +886,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG24_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG24_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug25_W
@@ -894,7 +894,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG25_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG25_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -902,7 +902,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG25_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG25_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug26_W
@@ -910,7 +910,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG26_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG26_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -918,7 +918,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG26_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG26_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug27_W
@@ -926,7 +926,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG27_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG27_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -934,7 +934,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG27_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG27_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug28_W
@@ -942,7 +942,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG28_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG28_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -950,7 +950,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG28_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG28_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug29_W
@@ -958,7 +958,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG29_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG29_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -966,7 +966,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG29_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG29_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug30_W
@@ -974,7 +974,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG30_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG30_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -982,7 +982,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG30_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG30_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug31_W
@@ -990,7 +990,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG31_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG31_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -998,7 +998,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG31_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG31_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Debug32_W
@@ -1006,7 +1006,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_DEBUG32_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_DEBUG32_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1014,7 +1014,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_DEBUG32_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_DEBUG32_W, ref var);
             }
         }
 
@@ -1031,7 +1031,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST1_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST1_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1039,7 +1039,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST1_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST1_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Test2_W
@@ -1047,7 +1047,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST2_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST2_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1055,7 +1055,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST2_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST2_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Test3_W
@@ -1063,7 +1063,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST3_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST3_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1071,7 +1071,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST3_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST3_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Test4_W
@@ -1079,7 +1079,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST4_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST4_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1087,7 +1087,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST4_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST4_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Test5_W
@@ -1095,7 +1095,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST5_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST5_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1103,7 +1103,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST5_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST5_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Test6_W
@@ -1111,7 +1111,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST6_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST6_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1119,7 +1119,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST6_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST6_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Test7_W
@@ -1127,7 +1127,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST7_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST7_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1135,7 +1135,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST7_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST7_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Test8_W
@@ -1143,7 +1143,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST8_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST8_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1151,7 +1151,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST8_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST8_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Test9_W
@@ -1159,7 +1159,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST9_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST9_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1167,7 +1167,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST9_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST9_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Test10_W
@@ -1175,7 +1175,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST10_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST10_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1183,7 +1183,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST10_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST10_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Test11_W
@@ -1191,7 +1191,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST11_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST11_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1199,7 +1199,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST11_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST11_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Test12_W
@@ -1207,7 +1207,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST12_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST12_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1215,7 +1215,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST12_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST12_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Test13_W
@@ -1223,7 +1223,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST13_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST13_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1231,7 +1231,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST13_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST13_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Test14_W
@@ -1239,7 +1239,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST14_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST14_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1247,7 +1247,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST14_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST14_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Test15_W
@@ -1255,7 +1255,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST15_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST15_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1263,7 +1263,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST15_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST15_W, ref var);
             }
         }
         public int Prop_Attr_FROM_Test16_W
@@ -1271,7 +1271,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_TEST16_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_TEST16_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1279,7 +1279,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_TEST16_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_TEST16_W, ref var);
             }
         }
 
@@ -1296,7 +1296,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_PRODUCT_CONFIG_CODE_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_PRODUCT_CONFIG_CODE_W, ref var);
                 // The code returned is strVal as GetAttr left it in the variant.
                 return var.val.strVal;
             }
@@ -1307,7 +1307,7 @@ namespace iDetector
                 // Only strVal is filled here. nVal keeps the value the new variant was constructed
                 // with.
                 var.val.strVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_PRODUCT_CONFIG_CODE_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_PRODUCT_CONFIG_CODE_W, ref var);
             }
         }
 
@@ -1320,7 +1320,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_INTEGRATION_METHOD_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_INTEGRATION_METHOD_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1328,7 +1328,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_INTEGRATION_METHOD_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_INTEGRATION_METHOD_W, ref var);
             }
         }
 
@@ -1337,7 +1337,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_FRAME_INTERVAL_OF_MFS_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_FRAME_INTERVAL_OF_MFS_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1345,7 +1345,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_FRAME_INTERVAL_OF_MFS_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_FRAME_INTERVAL_OF_MFS_W, ref var);
             }
         }
 
@@ -1354,7 +1354,7 @@ namespace iDetector
             get
             {
                 TelmeNiaVariant var = new TelmeNiaVariant();
-                GetAttr((int)DefFpdGrayType.FROM_FACTORY_MAP_METHOD_W, ref var);
+                GetAttr((int)FromWAttrID.FROM_FACTORY_MAP_METHOD_W, ref var);
                 return var.val.nVal;
             }
             set
@@ -1362,7 +1362,7 @@ namespace iDetector
                 TelmeNiaVariant var = new TelmeNiaVariant();
                 var.vt = TELMENIA_VAR_TYPE.IVT_INT;
                 var.val.nVal = value;
-                SetAttr((int)DefFpdGrayType.FROM_FACTORY_MAP_METHOD_W, ref var);
+                SetAttr((int)FromWAttrID.FROM_FACTORY_MAP_METHOD_W, ref var);
             }
         }
         #endregion
