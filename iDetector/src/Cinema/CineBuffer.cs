@@ -138,7 +138,7 @@ namespace Cinema
                     } 
                     else
                     {
-                        para = ((List<TelmeNiaVariantMapItem[]>)mImgParaQueue).ElementAt(MaxFrameCount - 1);
+                        para = mImgParaQueue.ElementAt(MaxFrameCount - 1);
                     }
                     // The copy length is the destination length, so image.Params must hold at
                     // least that many items.

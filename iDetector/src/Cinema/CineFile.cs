@@ -89,8 +89,8 @@ namespace Cinema
             // Once the ring has wrapped, the oldest frame is in the slot after the last one written.
             mFirstFrameIndex = mWrittenCount > mUsedSlots ? (mLastSlot + 1) % mUsedSlots : 0;
             mFile.Seek(EndOffset, SeekOrigin.Begin);
-            mFile.Write(BitConverter.GetBytes((long)mFirstFrameIndex * mFrameSize), 0, 8);
-            mFile.SetLength(EndOffset + 8);
+            mFile.Write(BitConverter.GetBytes((long)mFirstFrameIndex * mFrameSize), 0, CineRFile.HeaderLength);
+            mFile.SetLength(EndOffset + CineRFile.HeaderLength);
             mFile.Close();
             mFile = null;
         }

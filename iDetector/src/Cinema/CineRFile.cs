@@ -24,10 +24,10 @@ namespace Cinema
 			try
 			{
 				mFile = new FileStream(filePath, FileMode.Open, FileAccess.Read);
-				byte[] buffer = new byte[8];
+				byte[] buffer = new byte[HeaderLength];
 				// The last 8 bytes of the file hold the byte offset of the first frame, read as a
 				// little-endian Int64 on this platform.
-				mFile.Seek(-8L, SeekOrigin.End);
+				mFile.Seek(-HeaderLength, SeekOrigin.End);
 				mFile.Read(buffer, 0, buffer.Length);
 				StartOffset = BitConverter.ToInt64(buffer, 0);
 				mFile.Seek(StartOffset, SeekOrigin.Begin);

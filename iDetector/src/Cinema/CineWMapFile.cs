@@ -19,7 +19,7 @@ namespace Cinema
             try
             {
                 mFile = new FileStream(filePath, FileMode.Create, FileAccess.ReadWrite);
-                mMap = MemoryMappedFile.CreateFromFile(mFile, null, (long)frames * mFrameSize + 8, MemoryMappedFileAccess.ReadWrite, HandleInheritability.None, true);
+                mMap = MemoryMappedFile.CreateFromFile(mFile, null, (long)frames * mFrameSize + CineRFile.HeaderLength, MemoryMappedFileAccess.ReadWrite, HandleInheritability.None, true);
                 mView = mMap.CreateViewAccessor();
                 Result = true;
             }
