@@ -233,7 +233,7 @@ namespace ThumbnailSelector
                     }
                 }
                 // s? Ds V ,? X
-                this.TempthumbnailListview.ItemsSource = this._thumbnailList;
+                this._thumbnailsList.ItemsSource = this._thumbnailList;
             }
             catch (Exception)
             {
@@ -259,7 +259,7 @@ namespace ThumbnailSelector
         {
             // Get and Delete are enabled only while at least one thumbnail is selected. This means
             // the pipe handlers never run with an empty selection.
-            if (TempthumbnailListview.SelectedItems.Count > 0)
+            if (_thumbnailsList.SelectedItems.Count > 0)
             {
                 this._getButton.IsEnabled = true;
                 this._deleteButton.IsEnabled = true;
@@ -288,7 +288,7 @@ namespace ThumbnailSelector
                     pipeClient.Connect(_connectTimeout);
                     using (StreamWriter sw = new StreamWriter(pipeClient))
                     {
-                        foreach (BrowsingImage item in this.TempthumbnailListview.SelectedItems)
+                        foreach (BrowsingImage item in this._thumbnailsList.SelectedItems)
                         {
                             //  DT . DOn X`)
                             sw.Write("GET");
@@ -346,7 +346,7 @@ namespace ThumbnailSelector
                     using (StreamWriter sw = new StreamWriter(pipeClient))
                     using (StreamReader sr = new StreamReader(pipeClient, leaveOpen: true))
                     {
-                        foreach (BrowsingImage item in this.TempthumbnailListview.SelectedItems)
+                        foreach (BrowsingImage item in this._thumbnailsList.SelectedItems)
                         {
                             //  DT . DOn X`)
                             sw.Write("DEL");
@@ -388,8 +388,8 @@ namespace ThumbnailSelector
                 }
                 // A List<T> raises no change notifications, so Items.Refresh is needed for the
                 // ListView to drop the removed thumbnails.
-                this.TempthumbnailListview.ItemsSource = this._thumbnailList;
-                this.TempthumbnailListview.Items.Refresh();
+                this._thumbnailsList.ItemsSource = this._thumbnailList;
+                this._thumbnailsList.Items.Refresh();
             }
             catch (Exception)
             {

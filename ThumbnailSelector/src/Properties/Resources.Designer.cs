@@ -31,8 +31,8 @@ namespace ThumbnailSelector.Properties
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    global::System.Resources.ResourceManager tempections = new global::System.Resources.ResourceManager("ThumbnailSelector.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = tempections;
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("ThumbnailSelector.Properties.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp;
                 }
                 return resourceMan;
             }
