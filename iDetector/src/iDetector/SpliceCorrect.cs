@@ -37,10 +37,10 @@ namespace iDetector
             pSdkParams.pPointMask = Marshal.AllocHGlobal(ArrayDataSize);
             // Integer division, so any trailing partial frame is ignored.
             int imageCount = (darkImage.Length / ArrayDataSize);
-            using (MemLock BrightMem = new MemLock(darkImage))
+            using (MemLock darkMem = new MemLock(darkImage))
             {
                 IntPtr[] ptrImageArr = new IntPtr[imageCount];
-                IntPtr basePtr = BrightMem.Addr();
+                IntPtr basePtr = darkMem.Addr();
                 for (int i = 0; i < imageCount; i++)
                 {
                     // For example, with 1024 x 1024 frames the second frame starts 2,097,152 bytes
@@ -52,7 +52,7 @@ namespace iDetector
 
             {
                 byte[] tmp = new byte[ArrayDataSize];
-                // The mask is copied out before the unmanaged buffer from line 35 is freed.
+                // The mask is copied out before its unmanaged buffer is freed.
                 Marshal.Copy(pSdkParams.pPointMask, tmp, 0, tmp.Length);
                 Marshal.FreeHGlobal(pSdkParams.pPointMask);
                 return tmp;
